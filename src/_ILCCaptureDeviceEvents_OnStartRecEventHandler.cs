@@ -1,0 +1,15 @@
+using System.Runtime.InteropServices;
+
+namespace LCCoreLib
+{
+    // Summary:
+    //     Represents the method that will handle the _ILCCaptureDeviceEvents_OnStartRecEventHandler
+    //     event raised by an class.
+    //
+    // Parameters:
+    //   pDevice:
+    //     Device
+    [TypeIdentifier("b45597f8-c854-495f-8892-2a9f95a7a5ef", "LCCoreLib._ILCCaptureDeviceEvents_OnStartRecEventHandler")]
+    public delegate void _ILCCaptureDeviceEvents_OnStartRecEventHandler([In]
+        [MarshalAs(UnmanagedType.IDispatch)] object pDevice);
+}
