@@ -30,7 +30,7 @@ namespace LCCoreLib.Tests
         {
             _ILCCaptureDeviceEvents_OnStartRecEventHandler onStartRec = pDevice => received.Add(("start", pDevice));
             _ILCCaptureDeviceEvents_OnCreatedRecFileEventHandler onCreatedRecFile =
-                (pDevice, strFilePah) => received.Add((pDevice, strFilePah));
+                (pDevice, strFilePath) => received.Add((pDevice, strFilePath));
             _ILCCaptureDeviceEvents_OnEndRecEventHandler onEndRec = pDevice => received.Add(("end", pDevice));
 
             onStartRec(camera);
